@@ -4,9 +4,9 @@ namespace cdimntinvps_
     using System.Collections.Generic;
     using System.Web;
     using System.Xml;
-    using Norvano.VW.RT.Web.Controls;
-    using Norvano.VW.RT.Web.Core;
-    using Plf.Norvano.WebCallout.Interface;
+    using Ramco.VW.RT.Web.Controls;
+    using Ramco.VW.RT.Web.Core;
+    using Plf.Ramco.WebCallout.Interface;
 
     // x /////////////////// Begin- AUTO GENERATED CLASS WITH TRAP / INIT POINTS /////////////
     public class cdimntinvpsent : IILBO, IContext, IIlboCallOut
@@ -1773,12 +1773,12 @@ namespace cdimntinvps_
             }
         }
 
-        public bool BeginPerformTask_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
 
-        public bool BeginPerformTask_End(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_End(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
@@ -1793,12 +1793,12 @@ namespace cdimntinvps_
             return true;
         }
 
-        public bool BeginPerformTask_After_Context(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
@@ -1818,12 +1818,12 @@ namespace cdimntinvps_
             return true;
         }
 
-        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             return true;
         }
 
-        public bool BeginExecuteService_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
+        public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
         {
             return true;
         }
@@ -1833,7 +1833,7 @@ namespace cdimntinvps_
             return true;
         }
 
-        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
+        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
         {
             return true;
         }
@@ -1843,7 +1843,7 @@ namespace cdimntinvps_
             return true;
         }
 
-        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
