@@ -1764,9 +1764,9 @@ namespace cdimntinvps_
         {
             try
             {
-                ISessionManager SManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage Msg = SManager.GetMessageObject();
-                Msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -2152,11 +2152,11 @@ namespace cdimntinvps_
 			try
 			{
 				//Get session manager object from HTTP Context to get message object
-				ISessionManager oSessio = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage message = oSessio.GetMessageObject(); //Get message object from session manager
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject(); //Get message object from session manager
 				                        
 				//Pass required parameters to message object to log the data
-				message.AddMessage(sErrNumber, sErrMessage,sMethod,string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage,sMethod,string.Empty, "5");
 			}
 			catch(Exception)
 			{

@@ -1825,11 +1825,11 @@ namespace cdimntinvps_
         {
             try
             {
-                ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                IMessage msgObject = sManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
 
-                msgObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
