@@ -37,11 +37,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (System.Exception ex)
             {
@@ -104,8 +100,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-                return nTotalInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -638,9 +633,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -653,9 +646,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -668,9 +659,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -683,9 +672,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -698,9 +685,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -713,9 +698,7 @@ namespace cdimntinvps_
         {
             try
             {
-                string sDataItem = string.Empty;
-
-                return sDataItem;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -728,9 +711,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-
-                return nTotalInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -743,9 +724,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-
-                return nTotalInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -758,9 +737,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-
-                return nTotalInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -773,9 +750,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-
-                return nTotalInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -788,9 +763,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-
-                return nTotalInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -803,9 +776,7 @@ namespace cdimntinvps_
         {
             try
             {
-                long nTotalInstances = 1;
-
-                return nTotalInstances;
+                return 1;
             }
             catch (Exception ex)
             {
