@@ -14,7 +14,7 @@ namespace cdimntinvps_
 	
 	public class cdimntinvpspayinfo : Ramco.VW.RT.Web.Core.IILBO,Ramco.VW.RT.Web.Core.IContext,Plf.Ramco.WebCallout.Interface.IIlboCallOut
 	{
-		#region cdimntinvpspayinfo : GetControl_Start
+		#region cdimntinvpspayinfo : GetControl
 		public Ramco.VW.RT.Web.Controls.IControl GetControl(System.String sControlID)
 		{
 		 	try
@@ -28,8 +28,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		#endregion cdimntinvpspayinfo : GetControl_Start
-		#region cdimntinvpspayinfo : GetDataItem_Start
+		#endregion cdimntinvpspayinfo : GetControl
+		#region cdimntinvpspayinfo : GetDataItem
 		public System.String GetDataItem(System.String sLinkID, System.String sDataItemName, System.Int64 nInstance)
 		{
 			 try
@@ -46,8 +46,8 @@ namespace cdimntinvps_
 			}
 			
 		}
-		#endregion cdimntinvpspayinfo : GetDataItem_Start
-		#region cdimntinvpspayinfo : SetDataItem_Start
+		#endregion cdimntinvpspayinfo : GetDataItem
+		#region cdimntinvpspayinfo : SetDataItem
 		public void SetDataItem(System.String sLinkID, System.String sDataItemName, System.Int64 nInstance, System.String sValue)
 		{
 		
@@ -62,8 +62,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			 }
 		}
-		#endregion cdimntinvpspayinfo : SetDataItem_Start
-		#region cdimntinvpspayinfo : UpdateScreenData_Start
+		#endregion cdimntinvpspayinfo : SetDataItem
+		#region cdimntinvpspayinfo : UpdateScreenData
 		public void UpdateScreenData(System.String sTabName, System.Xml.XmlNode nodeScreenInfo)
 		{
 			 try
@@ -76,8 +76,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			 }		
 		}
-		#endregion cdimntinvpspayinfo : UpdateScreenData_Start
-		#region cdimntinvpspayinfo : GetVariable_Start
+		#endregion cdimntinvpspayinfo : UpdateScreenData
+		#region cdimntinvpspayinfo : GetVariable
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(System.String sVariable)
 		{
 		 try
@@ -94,8 +94,8 @@ namespace cdimntinvps_
 			}
 		
 		}
-		#endregion cdimntinvpspayinfo : GetVariable_Start
-		#region cdimntinvpspayinfo : PerformTask_Start
+		#endregion cdimntinvpspayinfo : GetVariable
+		#region cdimntinvpspayinfo : PerformTask
 		public System.Boolean PerformTask(System.String sControlID, System.String sEventName, System.String sEventDetails, out System.String sTargetURL)
 		{
 			
@@ -118,8 +118,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		#endregion cdimntinvpspayinfo : PerformTask_Start
-		#region cdimntinvpspayinfo : GetDataItemInstances_Start
+		#endregion cdimntinvpspayinfo : PerformTask
+		#region cdimntinvpspayinfo : GetDataItemInstances
 		public System.Int64 GetDataItemInstances(System.String sLinkID, System.String sDataItemName)
 		{
 		   try
@@ -137,8 +137,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		#endregion cdimntinvpspayinfo : GetDataItemInstances_Start
-		#region cdimntinvpspayinfo : PreProcess1_Start
+		#endregion cdimntinvpspayinfo : GetDataItemInstances
+		#region cdimntinvpspayinfo : PreProcess1
 		public bool PreProcess1()
 		{
 		try
@@ -155,8 +155,8 @@ namespace cdimntinvps_
 		}
 				
 		}
-		#endregion cdimntinvpspayinfo : PreProcess1_Start
-		#region cdimntinvpspayinfo : PreProcess2_Start
+		#endregion cdimntinvpspayinfo : PreProcess1
+		#region cdimntinvpspayinfo : PreProcess2
 		public bool PreProcess2()
 		{
 		try
@@ -173,8 +173,8 @@ namespace cdimntinvps_
 		}
 				
 		}
-		#endregion cdimntinvpspayinfo : PreProcess2_Start
-		#region cdimntinvpspayinfo : PreProcess3_Start
+		#endregion cdimntinvpspayinfo : PreProcess2
+		#region cdimntinvpspayinfo : PreProcess3
 		public bool PreProcess3()
 		{
 		try
@@ -191,8 +191,8 @@ namespace cdimntinvps_
 		}
 				
 		}
-		#endregion cdimntinvpspayinfo : PreProcess3_Start
-		#region cdimntinvpspayinfo : ResetControls_Start
+		#endregion cdimntinvpspayinfo : PreProcess3
+		#region cdimntinvpspayinfo : ResetControls
 		public void ResetControls()
 		{
 		try
@@ -210,8 +210,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message,ex);
 			}	
 		}
-		#endregion cdimntinvpspayinfo : ResetControls_Start
-		#region cdimntinvpspayinfo : GetScreenData_Start
+		#endregion cdimntinvpspayinfo : ResetControls
+		#region cdimntinvpspayinfo : GetScreenData
 		public void GetScreenData(System.String sTabName, System.Xml.XmlNode nodeScreenInfo)
 		{
 		try
@@ -225,8 +225,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}	
 		}
-		#endregion cdimntinvpspayinfo : GetScreenData_Start
-		#region cdimntinvpspayinfo : GetTaskData_Start
+		#endregion cdimntinvpspayinfo : GetScreenData
+		#region cdimntinvpspayinfo : GetTaskData
 		public void GetTaskData(System.String sTabName, System.String sTaskName, System.Xml.XmlNode nodeScreenInfo)
 		{
 		try
@@ -240,8 +240,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}	
 		}
-		#endregion cdimntinvpspayinfo : GetTaskData_Start
-		#region cdimntinvpspayinfo : GetDisplayURL_Start
+		#endregion cdimntinvpspayinfo : GetTaskData
+		#region cdimntinvpspayinfo : GetDisplayURL
 		public string GetDisplayURL(string sTabName)
 		{
 		 try
@@ -256,8 +256,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}	
 		}
-		#endregion cdimntinvpspayinfo : GetDisplayURL_Start
-		#region cdimntinvpspayinfo : SetContextValue_Start
+		#endregion cdimntinvpspayinfo : GetDisplayURL
+		#region cdimntinvpspayinfo : SetContextValue
 		public void SetContextValue(string sContextName, object sContextValue)
 		{
 		 try
@@ -271,8 +271,8 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		#endregion cdimntinvpspayinfo : SetContextValue_Start
-		#region cdimntinvpspayinfo : GetContextValue_Start
+		#endregion cdimntinvpspayinfo : SetContextValue
+		#region cdimntinvpspayinfo : GetContextValue
 		public System.Object GetContextValue(string sContextName)
 		{
 		 try
@@ -287,13 +287,13 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		#endregion cdimntinvpspayinfo : GetContextValue_Start
+		#endregion cdimntinvpspayinfo : GetContextValue
 
 
 	
 
 
-		#region cdimntinvps_pay_info : Constructor_Start
+		#region cdimntinvpspayinfo : Constructor_Start
 		public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
 		{	
 			try
@@ -316,9 +316,9 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message,ex);
 			}
 		}
-		#endregion cdimntinvps_pay_info : Constructor_Start	
+		#endregion cdimntinvpspayinfo : Constructor_Start	
 		
-		#region cdimntinvps_pay_info : Constructor_After_AddViewInfo
+		#region cdimntinvpspayinfo : Constructor_After_AddViewInfo
 		public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
 		{	
 			try
@@ -341,9 +341,9 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message,ex);
 			}
 		}	
-		#endregion cdimntinvps_pay_info : Constructor_After_AddViewInfo
+		#endregion cdimntinvpspayinfo : Constructor_After_AddViewInfo
 		
-		#region cdimntinvps_pay_info : Constructor_After_InitializeControls
+		#region cdimntinvpspayinfo : Constructor_After_InitializeControls
 		public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
 		{	
 			try
@@ -366,9 +366,9 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message,ex);
 			}
 		}	
-		#endregion cdimntinvps_pay_info : Constructor_After_InitializeControls
+		#endregion cdimntinvpspayinfo : Constructor_After_InitializeControls
 		
-		#region cdimntinvps_pay_info : Constructor_End
+		#region cdimntinvpspayinfo : Constructor_End
 		public bool Constructor_End(ref Dictionary<string, object> htContextItems)
 		{	
 			try
@@ -391,7 +391,7 @@ namespace cdimntinvps_
 				throw new Exception(ex.Message,ex);
 			}
 		}
-		#endregion cdimntinvps_pay_info : Constructor_End
+		#endregion cdimntinvpspayinfo : Constructor_End
 		
 
 		#region cdimntinvpspayinfo : InitializeControls_Start
