@@ -8,7 +8,7 @@ namespace cdimntinvps_
     using Ramco.VW.RT.Web.Core;
     using Plf.Ramco.WebCallout.Interface;
 
-    // x /////////////////// Begin- AUTO GENERATED CLASS WITH TRAP / INIT POINTS /////////////
+    // /////////////////// Begin- AUTO GENERATED CLASS WITH TRAP / INIT POINTS /////////////
     public class cdimntinvpsent : IILBO, IContext, IIlboCallOut
     {
         public IControl GetControl(string sControlID)
@@ -1847,7 +1847,7 @@ namespace cdimntinvps_
         {
             return true;
         }
-        // x ///////////////////// End- AUTO GENERATED CLASS WITH TRAP / INIT POINTS /////////////
+        // ///////////////////// End- AUTO GENERATED CLASS WITH TRAP / INIT POINTS /////////////
   
     }
 }
